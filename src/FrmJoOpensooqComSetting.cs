@@ -138,7 +138,7 @@ namespace Obsalin
                     string chuoi_thay = StringHelper.GetBetween(PhoneFormat.Text, STR.PhoneFormatPrex, STR.PhoneFormatSufix).ToString();
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] mang = FilterPhoneInitial.Text.Split(System.Convert.ToChar(STR.FilterPhoneInitialSpace), System.StringSplitOptions.RemoveEmptyEntries);
+                        string[] mang = FilterPhoneInitial.Text.Split(new[] { System.Convert.ToChar(STR.FilterPhoneInitialSpace) }, System.StringSplitOptions.RemoveEmptyEntries);
                         List<string> list = new List<string>();
                         foreach (string i in mang)
                         {

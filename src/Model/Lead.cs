@@ -1,0 +1,8 @@
+/*
+ * One collected lead, listed in AppSession.Results.
+ */
+namespace Obsalin.Model;
+
+public class Lead
+{
+}

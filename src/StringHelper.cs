@@ -1,0 +1,29 @@
+/*
+ * Text helpers: the part of a text between two marks, and the decryption of a stored secret.
+ */
+using System;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace Obsalin;
+
+public static class StringHelper
+{
+    public static string GetBetween(string text, string start, string end)
+    {
+        int from = text.IndexOf(start, StringComparison.Ordinal);
+        if (from < 0) return "";
+        from += start.Length;
+        int to = text.IndexOf(end, from, StringComparison.Ordinal);
+        return to < 0 ? "" : text.Substring(from, to - from);
+    }
+
+    public static string DecryptRSA(this string cipherText, string key)
+    {
+        using (var rsa = new RSACryptoServiceProvider())
+        {
+            rsa.FromXmlString(key);
+            return Encoding.UTF8.GetString(rsa.Decrypt(Convert.FromBase64String(cipherText), true));
+        }
+    }
+}
