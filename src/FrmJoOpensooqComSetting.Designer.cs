@@ -63,7 +63,7 @@ public partial class FrmJoOpensooqComSetting
         this.IsSaveOnlyHasPhone.CheckedChanged += new System.EventHandler(this.IsSaveOnlyHasPhone_CheckedChanged);
         this.FilterPhoneInitial.TextChanged += new System.EventHandler(this.FilterPhoneInitial_TextChanged);
         this.BtnReset.Click += new System.EventHandler(this.BtnReset_Click);
-        this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+        this.Load += new System.EventHandler(this.FrmJoOpensooqComSetting_Load);
 
         this.Name = "FrmJoOpensooqComSetting";
         this.ClientSize = new Size(580, 400);
