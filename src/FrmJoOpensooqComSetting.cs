@@ -11,7 +11,7 @@ namespace Obsalin
     public partial class FrmJoOpensooqComSetting : UIEditForm
     {
         AppSession Session;
-        bool SdhInit;
+        bool IsLoaded;
         private System.ComponentModel.IContainer components = null;
         private UITabControl Tab1;
         private TabPage TabOptions;
@@ -61,13 +61,13 @@ namespace Obsalin
         private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
             Session.Cfg.PhoneFormat = PhoneFormat.Text;
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsLoaded) SetFilterPhoneInitial();
         }
 
         private void FrmJoOpensooqComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
-            SdhInit = true;
+            IsLoaded = true;
             SetFilterPhoneInitial();
         }
 
@@ -83,7 +83,7 @@ namespace Obsalin
 
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
         {
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsLoaded) SetFilterPhoneInitial();
         }
 
         public void SetCfg(AppSettings cfg)
@@ -132,17 +132,17 @@ namespace Obsalin
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("。", "");
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
 
-                bool chuoi_dang_co = !string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text) ? true : false;
-                if (chuoi_dang_co)
+                bool hasFormatAndInitials = !string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text) ? true : false;
+                if (hasFormatAndInitials)
                 {
-                    string chuoi_thay = StringHelper.GetBetween(PhoneFormat.Text, STR.PhoneFormatPrex, STR.PhoneFormatSufix).ToString();
+                    string phonePrefix = StringHelper.GetBetween(PhoneFormat.Text, STR.PhoneFormatPrex, STR.PhoneFormatSufix).ToString();
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] mang = FilterPhoneInitial.Text.Split(new[] { System.Convert.ToChar(STR.FilterPhoneInitialSpace) }, System.StringSplitOptions.RemoveEmptyEntries);
+                        string[] initials = FilterPhoneInitial.Text.Split(new[] { System.Convert.ToChar(STR.FilterPhoneInitialSpace) }, System.StringSplitOptions.RemoveEmptyEntries);
                         List<string> list = new List<string>();
-                        foreach (string i in mang)
+                        foreach (string initial in initials)
                         {
-                            list.Add(chuoi_thay + i + STR.FilterPhoneInitialSpace);
+                            list.Add(phonePrefix + initial + STR.FilterPhoneInitialSpace);
                         }
                         filter = string.Join(STR.FilterPhoneInitialSplit, list);
                     }
