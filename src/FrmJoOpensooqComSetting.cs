@@ -132,13 +132,12 @@ namespace Obsalin
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("。", "");
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
 
-                bool hasFormatAndInitials = !string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text) ? true : false;
-                if (hasFormatAndInitials)
+                if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    string phonePrefix = StringHelper.GetBetween(PhoneFormat.Text, STR.PhoneFormatPrex, STR.PhoneFormatSufix).ToString();
+                    string phonePrefix = StringHelper.GetBetween(PhoneFormat.Text, STR.PhoneFormatPrex, STR.PhoneFormatSufix);
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] initials = FilterPhoneInitial.Text.Split(new[] { System.Convert.ToChar(STR.FilterPhoneInitialSpace) }, System.StringSplitOptions.RemoveEmptyEntries);
+                        string[] initials = FilterPhoneInitial.Text.Split(new[] { Convert.ToChar(STR.FilterPhoneInitialSpace) }, StringSplitOptions.RemoveEmptyEntries);
                         List<string> list = new List<string>();
                         foreach (string initial in initials)
                         {
