@@ -134,7 +134,7 @@ namespace Obsalin
 
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    string phonePrefix = StringHelper.GetBetween(PhoneFormat.Text, STR.PhoneFormatPrex, STR.PhoneFormatSufix);
+                    string phonePrefix = StringHelper.GetBetween(PhoneFormat.Text, STR.PhoneFormatPrefix, STR.PhoneFormatSuffix);
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
                         string[] initials = FilterPhoneInitial.Text.Split(new[] { Convert.ToChar(STR.FilterPhoneInitialSpace) }, StringSplitOptions.RemoveEmptyEntries);
